@@ -8,8 +8,7 @@ namespace Для_доклада
         {
             int a = 2;
             int b = 3;
-            int c = 0;
-            c = Calculate(a, b);
+            int c = Calculate(a, b);
             Console.WriteLine(c);
             // Waits for a key so the window stays open showing 6.
             Console.ReadKey();
@@ -17,8 +16,7 @@ namespace Для_доклада
         public static int Calculate(int a, int b)
         {
             // Overflow wraps silently unless checked arithmetic is enabled.
-            int c = a * b;
-            return c;
+            return a * b;
         }
     }
 }
